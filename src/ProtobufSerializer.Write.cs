@@ -7,10 +7,10 @@ namespace engine.data
     /// <summary>
     /// This gives the table's key for a type, and -1 for any other type, which the model refuses.
     /// </summary>
-    protected override int GetKeyImpl(global::System.Type key)
+    protected override int GetKeyImpl(global::System.Type type)
     {
-      int value;
-      return knownTypes.TryGetValue(key, out value) ? value : -1;
+      int key;
+      return knownTypes.TryGetValue(type, out key) ? key : -1;
     }
     /// <summary>
     /// This mirrors Deserialize: each case number equals the number the knownTypes table gives the
