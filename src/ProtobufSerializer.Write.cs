@@ -588,10 +588,10 @@ namespace engine.data
     private static void WriteMember<T>(int field, T value, global::ProtoBuf.ProtoWriter dest)
     {
       if (value == null) return;
-      if (value is string)
+      if (value is string text)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(field, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.ProtoWriter.WriteString((string) (object) value, dest);
+        global::ProtoBuf.ProtoWriter.WriteString(text, dest);
       }
       else if (value is int || value is global::System.Enum)
       {
