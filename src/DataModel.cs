@@ -1,6 +1,5 @@
 // The data model that ProtobufSerializer serializes: each type with only the members that its table implies.
 using System.Collections.Generic;
-using engine.data;
 
 public class AppodealNetworkData { }
 public class AppodealNetworkStorageData { public Dictionary<int, AppodealNetworkData> data; }
